@@ -8,8 +8,8 @@ using System.Runtime.CompilerServices;
 
 namespace Java.Interop {
 	internal static class JavaLibrary {
-		public const string Descriptor = "com.brimeto.timservice.ITimService";
-		public const string Transact = "transact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
+		const string Descriptor = "com.brimeto.timservice.ITimService";
+		const string Transact = "transact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 		const string OnTransact = "onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 		const string QueryLocalInterface = "queryLocalInterface.(Ljava/lang/String;)Landroid/os/IInterface;";
 		const int InterfaceTransaction = 0x5f4e5446;

@@ -5,7 +5,7 @@ namespace Com.Brimeto.Timservice {
 	/// The TIM service's AIDL interface; TimServiceStub.AsInterface turns the service's binder into
 	/// one.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/brimeto/timservice/ITimService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/brimeto/timservice/ITimService")]
 	public partial interface ITimService : global::Android.OS.IInterface {
 
 		[global::Android.Runtime.Register ("canIRun", "(Ljava/lang/String;)Lcom/brimeto/timservice/LicenseState;", "")]

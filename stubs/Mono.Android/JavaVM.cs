@@ -150,9 +150,10 @@ namespace Java.Interop {
 					bound = bound.BaseType;
 				var wrapper = new JavaClass { Name = type.FullName, Super = FindClass (bound.GetCustomAttribute<RegisterAttribute> (false).Name) };
 				foreach (var method in type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
-					var register = method.GetBaseDefinition ().GetCustomAttribute<RegisterAttribute> ();
+					var bindable = method.GetBaseDefinition ();
+					var register = bindable.GetCustomAttribute<RegisterAttribute> ();
 					if (register?.Connector is { Length: > 0 } && method.DeclaringType.IsSubclassOf (bound)) {
-						var connector = method.GetBaseDefinition ().DeclaringType.GetMethod (register.Connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+						var connector = bindable.DeclaringType.GetMethod (register.Connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 						wrapper.Methods [register.Name + "." + register.Signature] = CallBack ((Delegate) connector.Invoke (null, null), register.Signature);
 					}
 				}

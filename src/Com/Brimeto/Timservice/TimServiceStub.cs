@@ -102,8 +102,7 @@ namespace Com.Brimeto.Timservice {
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The result tells Binder whether the transaction code was recognised; overrides
 			// should call the base for codes they do not handle.
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
-			return __ret;
+			return __this.OnTransact (p0, p1, p2, p3);
 		}
 
 		[global::Android.Runtime.Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
@@ -135,9 +134,8 @@ namespace Com.Brimeto.Timservice {
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brimeto.Timservice.LicenseState __ret = __this.CanIRun (p0);
 			// Converts the managed LicenseState back to a local JNI reference for the Java caller.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.CanIRun (p0));
 		}
 
 		[global::Android.Runtime.Register ("canIRun", "(Ljava/lang/String;)Lcom/brimeto/timservice/LicenseState;", "GetCanIRun_Ljava_lang_String_Handler")]
@@ -154,9 +152,8 @@ namespace Com.Brimeto.Timservice {
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.GetApplicationDataForGUID (p0);
 			// A null result becomes a Java null rather than an empty string.
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.GetApplicationDataForGUID (p0));
 		}
 
 		[global::Android.Runtime.Register ("getApplicationDataForGUID", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetApplicationDataForGUID_Ljava_lang_String_Handler")]
@@ -173,8 +170,7 @@ namespace Com.Brimeto.Timservice {
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.GetWarrantyExpiryDate (p0);
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.GetWarrantyExpiryDate (p0));
 		}
 
 		[global::Android.Runtime.Register ("getWarrantyExpiryDate", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetWarrantyExpiryDate_Ljava_lang_String_Handler")]
@@ -196,8 +192,7 @@ namespace Com.Brimeto.Timservice {
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brimeto.Timservice.LicenseState __ret = __this.IsEntitlementDateValid (p0, p1);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.IsEntitlementDateValid (p0, p1));
 		}
 
 		[global::Android.Runtime.Register ("isEntitlementDateValid", "(Ljava/lang/String;Ljava/lang/String;)Lcom/brimeto/timservice/LicenseState;", "GetIsEntitlementDateValid_Ljava_lang_String_Ljava_lang_String_Handler")]
@@ -214,8 +209,7 @@ namespace Com.Brimeto.Timservice {
 		static IntPtr n_GetLicenseFile (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.LicenseFile;
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.LicenseFile);
 		}
 		/// <summary>
 		/// Exposed as a property, yet registered as the Java method getLicenseFile; the Register
@@ -236,8 +230,7 @@ namespace Com.Brimeto.Timservice {
 		static IntPtr n_GetSerialNumber (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string __ret = __this.SerialNumber;
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.SerialNumber);
 		}
 		public abstract string SerialNumber {
 			[global::Android.Runtime.Register ("getSerialNumber", "()Ljava/lang/String;", "GetGetSerialNumberHandler")]
@@ -410,8 +403,7 @@ namespace Com.Brimeto.Timservice {
 			{
 				global::Com.Brimeto.Timservice.TimServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Brimeto.Timservice.LicenseState __ret = __this.CanIRun (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.CanIRun (p0));
 			}
 
 			[global::Android.Runtime.Register ("canIRun", "(Ljava/lang/String;)Lcom/brimeto/timservice/LicenseState;", "GetCanIRun_Ljava_lang_String_Handler")]
@@ -442,8 +434,7 @@ namespace Com.Brimeto.Timservice {
 			{
 				global::Com.Brimeto.Timservice.TimServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				string __ret = __this.GetApplicationDataForGUID (p0);
-				return JNIEnv.NewString (__ret);
+				return JNIEnv.NewString (__this.GetApplicationDataForGUID (p0));
 			}
 
 			[global::Android.Runtime.Register ("getApplicationDataForGUID", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetApplicationDataForGUID_Ljava_lang_String_Handler")]
@@ -473,8 +464,7 @@ namespace Com.Brimeto.Timservice {
 			{
 				global::Com.Brimeto.Timservice.TimServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				string __ret = __this.GetWarrantyExpiryDate (p0);
-				return JNIEnv.NewString (__ret);
+				return JNIEnv.NewString (__this.GetWarrantyExpiryDate (p0));
 			}
 
 			[global::Android.Runtime.Register ("getWarrantyExpiryDate", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetWarrantyExpiryDate_Ljava_lang_String_Handler")]
@@ -504,8 +494,7 @@ namespace Com.Brimeto.Timservice {
 				global::Com.Brimeto.Timservice.TimServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-				global::Com.Brimeto.Timservice.LicenseState __ret = __this.IsEntitlementDateValid (p0, p1);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.IsEntitlementDateValid (p0, p1));
 			}
 
 			[global::Android.Runtime.Register ("isEntitlementDateValid", "(Ljava/lang/String;Ljava/lang/String;)Lcom/brimeto/timservice/LicenseState;", "GetIsEntitlementDateValid_Ljava_lang_String_Ljava_lang_String_Handler")]

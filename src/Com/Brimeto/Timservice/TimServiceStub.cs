@@ -77,7 +77,7 @@ namespace Com.Brimeto.Timservice {
 		{
 			const string __id = "asInterface.(Landroid/os/IBinder;)Lcom/brimeto/timservice/ITimService;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// TransferLocalRef: the wrapper takes the returned reference and frees it, so it must
 			// not be released again.
@@ -113,8 +113,8 @@ namespace Com.Brimeto.Timservice {
 			// Reordering breaks the call.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (((object) p1) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JniArgumentValue (((object) p2) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			__args [3] = new JniArgumentValue (p3);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}

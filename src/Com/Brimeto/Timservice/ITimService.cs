@@ -12,7 +12,7 @@ namespace Com.Brimeto.Timservice {
 		global::Com.Brimeto.Timservice.LicenseState CanIRun (string p0);
 
 		[global::Android.Runtime.Register ("getApplicationDataForGUID", "(Ljava/lang/String;)Ljava/lang/String;", "")]
-		string GetApplicationDataForGUID (string p0);
+		string GetApplicationDataForGUID (string guid);
 
 		[global::Android.Runtime.Register ("getWarrantyExpiryDate", "(Ljava/lang/String;)Ljava/lang/String;", "")]
 		string GetWarrantyExpiryDate (string p0);

@@ -95,27 +95,27 @@ namespace Com.Brimeto.Timservice {
 		/// Parcels are borrowed from the Java caller (DoNotTransfer); they must not be disposed or
 		/// kept past the call.
 		/// </summary>
-		static bool n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, int p3)
+		static bool n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, int code, IntPtr native_data, IntPtr native_reply, int flags)
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Parcel data = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_data, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Parcel reply = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_reply, JniHandleOwnership.DoNotTransfer);
 			// The result tells Binder whether the transaction code was recognised; overrides
 			// should call the base for codes they do not handle.
-			return __this.OnTransact (p0, p1, p2, p3);
+			return __this.OnTransact (code, data, reply, flags);
 		}
 
 		[global::Android.Runtime.Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
-		public virtual unsafe bool OnTransact (int p0, global::Android.OS.Parcel p1, global::Android.OS.Parcel p2, int p3)
+		public virtual unsafe bool OnTransact (int code, global::Android.OS.Parcel data, global::Android.OS.Parcel reply, int flags)
 		{
 			const string __id = "onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 			// Four JNI arguments in Java signature order: code, data parcel, reply parcel, flags.
 			// Reordering breaks the call.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
-			__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
-			__args [3] = new JniArgumentValue (p3);
+			__args [0] = new JniArgumentValue (code);
+			__args [1] = new JniArgumentValue (data == null ? IntPtr.Zero : data.Handle);
+			__args [2] = new JniArgumentValue (reply == null ? IntPtr.Zero : reply.Handle);
+			__args [3] = new JniArgumentValue (flags);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -148,16 +148,16 @@ namespace Com.Brimeto.Timservice {
 			return cb_getApplicationDataForGUID_Ljava_lang_String_;
 		}
 
-		static IntPtr n_GetApplicationDataForGUID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_GetApplicationDataForGUID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_guid)
 		{
 			global::Com.Brimeto.Timservice.TimServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string guid = JNIEnv.GetString (native_guid, JniHandleOwnership.DoNotTransfer);
 			// A null result becomes a Java null rather than an empty string.
-			return JNIEnv.NewString (__this.GetApplicationDataForGUID (p0));
+			return JNIEnv.NewString (__this.GetApplicationDataForGUID (guid));
 		}
 
 		[global::Android.Runtime.Register ("getApplicationDataForGUID", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetApplicationDataForGUID_Ljava_lang_String_Handler")]
-		public abstract string GetApplicationDataForGUID (string p0);
+		public abstract string GetApplicationDataForGUID (string guid);
 
 		static Delegate GetGetWarrantyExpiryDate_Ljava_lang_String_Handler ()
 		{
@@ -430,26 +430,26 @@ namespace Com.Brimeto.Timservice {
 				return cb_getApplicationDataForGUID_Ljava_lang_String_;
 			}
 
-			static IntPtr n_GetApplicationDataForGUID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_GetApplicationDataForGUID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_guid)
 			{
 				global::Com.Brimeto.Timservice.TimServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<global::Com.Brimeto.Timservice.TimServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.NewString (__this.GetApplicationDataForGUID (p0));
+				string guid = JNIEnv.GetString (native_guid, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.GetApplicationDataForGUID (guid));
 			}
 
 			[global::Android.Runtime.Register ("getApplicationDataForGUID", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetApplicationDataForGUID_Ljava_lang_String_Handler")]
-			public virtual unsafe string GetApplicationDataForGUID (string p0)
+			public virtual unsafe string GetApplicationDataForGUID (string guid)
 			{
 				const string __id = "getApplicationDataForGUID.(Ljava/lang/String;)Ljava/lang/String;";
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_guid = JNIEnv.NewString (guid);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_p0);
+					__args [0] = new JniArgumentValue (native_guid);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					// Null from the service comes back as a null managed string.
 					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_guid);
 				}
 			}
 
